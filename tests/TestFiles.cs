@@ -85,6 +85,24 @@ namespace Tests
         }
 
         /// <summary>
+        /// A names file in the layout that MainForm.LoadNpcNames and LoadItemNames read.
+        /// </summary>
+        public static void WriteNames(string path, Dictionary<int, string> names)
+        {
+            using (var writer = new BinaryWriter(File.Create(path)))
+            {
+                writer.Write(names.Count);
+                foreach (var name in names)
+                {
+                    var bytes = System.Text.Encoding.UTF8.GetBytes(name.Value);
+                    writer.Write(name.Key);
+                    writer.Write((ushort) bytes.Length);
+                    writer.Write(bytes);
+                }
+            }
+        }
+
+        /// <summary>
         /// The drop file as read by the editor's NpcDropFile, one line a drop, sorted.
         /// </summary>
         public static List<string> Describe(string datFile)

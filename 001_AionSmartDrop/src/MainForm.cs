@@ -692,6 +692,7 @@ namespace AionSmartDrop {
     private void button7_Click(object sender, EventArgs e) {
       try {
         SaveNamesNPCs();
+        SaveNamesItems();
       }
       catch (Exception ex) {
         MessageBox.Show("Please, specify correct filenames at Settings,\n an exception has been raised, while saving:\n" + ex, "Error");
@@ -996,13 +997,7 @@ namespace AionSmartDrop {
         NpcNames.Add(ObtainName_NPCId, uiResult_npcs.Text);
       }
 
-      var npcSelId = -1;
-      foreach (var npc in NpcDropFile.NpcDropData) {
-        npcSelId++;
-        if (npc.NpcID == ObtainName_NPCId) {
-          break;
-        }
-      }
+      var npcSelId = NpcDropFile.NpcDropData.FindIndex(npc => npc.NpcID == ObtainName_NPCId);
 
       if (npcSelId < 0) {
         return;
