@@ -59,7 +59,8 @@ namespace Tests
                 Assert.False(editor.Get<CheckBox>("uiFlagNoReduce").Checked);
             }
         }
-            [Fact]
+
+        [Fact]
         public void EditDrop_ChangesItemAmountsChanceFlagsAndSwapsInASharedDrop()
         {
             using (var editor = new Editor())
@@ -261,7 +262,8 @@ namespace Tests
                     File.ReadAllLines(Path.Combine(editor.Dir, "editor.cfg")));
             }
         }
-            [Fact]
+
+        [Fact]
         public void ApplyNpcName_ToAnIdThatTheFileLacks_KeepsTheListAsItWas()
         {
             using (var editor = new Editor())
