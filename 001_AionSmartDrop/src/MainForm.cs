@@ -149,7 +149,7 @@ namespace AionSmartDrop {
 
     private void MainForm_FormClosing(object sender, FormClosingEventArgs e) {
       MySettings.Save();
-      OfferSaving();
+      e.Cancel = OfferSaving() == DialogResult.Cancel;
     }
 
     /// <summary>
