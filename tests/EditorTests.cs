@@ -225,6 +225,58 @@ namespace Tests
         }
 
         [Fact]
+        public void NamesDbRemove_WithNoRowSelected_TheOnlyRow_AndAnAddAfterIt()
+        {
+            using (var editor = new Editor())
+            {
+                editor.Select("uiListItemNames", 0);
+                editor.Select("uiListItemNames", -1);
+                editor.Menu("removeToolStripMenuItem");
+                Assert.Equal(new[] { 5, 6, 7 }, ItemNames.Names.Keys);
+
+                editor.Select("uiListItemNames", 1);
+                editor.Menu("removeToolStripMenuItem");
+                editor.Get<NumericUpDown>("uiNumAddNewName4Id").Value = 42;
+                editor.Click("button6");
+                Assert.Equal(42, editor.Get<NumericUpDown>("uiNumSelectedID").Value);
+
+                while (editor.Rows("uiListItemNames").Length > 0)
+                {
+                    editor.Select("uiListItemNames", 0);
+                    editor.Menu("removeToolStripMenuItem");
+                }
+                Assert.Empty(ItemNames.Names);
+            }
+        }
+
+        [Fact]
+        public void RightClickMenus_OpenOnlyOnASelectedRow()
+        {
+            using (var editor = new Editor())
+            {
+                editor.OpenDat();
+                Assert.False(Opens(editor, "uiCM_npcs", "uiListNPCs"));
+                editor.Select(200);
+                Assert.False(Opens(editor, "uiCM_dropGroups", "uiListNPCsDropGroups"));
+                editor.Select(200, 0);
+                Assert.False(Opens(editor, "uiCM_items", "uiListItems"));
+                editor.Select(200, 0, 0);
+                Assert.True(Opens(editor, "uiCM_dropGroups", "uiListNPCsDropGroups"));
+                Assert.True(Opens(editor, "uiCM_items", "uiListItems"));
+            }
+        }
+
+        private static bool Opens(Editor editor, string menu, string listBox)
+        {
+            var strip = editor.Get<ContextMenuStrip>(menu);
+            strip.Show(editor.Get<ListBox>(listBox), 1, 1);
+            Application.DoEvents();
+            var open = strip.Visible;
+            strip.Close();
+            return open;
+        }
+
+        [Fact]
         public void About_OpensTheAboutBox()
         {
             using (var editor = new Editor())

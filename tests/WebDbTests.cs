@@ -60,23 +60,11 @@ namespace Tests
         [Fact]
         public void APageShorterThanFourLines_GivesAnError()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            new Thread(() =>
-            {
-                using (var client = listener.AcceptTcpClient())
-                using (var stream = client.GetStream())
-                {
-                    new StreamReader(stream).ReadLine();
-                    var answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 15\r\nConnection: close\r\n\r\n<html>\n</html>\n");
-                    stream.Write(answer, 0, answer.Length);
-                }
-                listener.Stop();
-            }).Start();
+            var port = Serve("<html>\n</html>\n", 1);
 
             using (var editor = new Editor())
             {
-                ThroughProxy(((IPEndPoint) listener.LocalEndpoint).Port, () =>
+                ThroughProxy(port, () =>
                 {
                     editor.Click("button8");
                     WaitFor(() => !editor.Form.loadingItems);
@@ -84,6 +72,51 @@ namespace Tests
 
                 Assert.Equal("<error> 0", editor.Get<TextBox>("uiResult_Items").Text);
             }
+        }
+
+        [Fact]
+        public void AFourthLineWithoutTheTitle_GivesAnErrorForItemsAndNpcs()
+        {
+            var port = Serve("<html>\n<head>\n<meta charset=\"utf-8\">\n<title>Sword</title>\n</head>\n</html>\n", 2);
+
+            using (var editor = new Editor())
+            {
+                ThroughProxy(port, () =>
+                {
+                    editor.Click("button8");
+                    WaitFor(() => !editor.Form.loadingItems);
+                    editor.Click("button11");
+                    WaitFor(() => !editor.Form.loadingNpcs);
+                });
+
+                Assert.Equal("<error> 0", editor.Get<TextBox>("uiResult_Items").Text);
+                Assert.Equal("<error> 0", editor.Get<TextBox>("uiResult_npcs").Text);
+            }
+        }
+
+        /// <summary>
+        /// Answers the given number of requests on a free port of this machine with this page.
+        /// </summary>
+        private static int Serve(string page, int requests)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() =>
+            {
+                for (var i = 0; i < requests; i++)
+                {
+                    using (var client = listener.AcceptTcpClient())
+                    using (var stream = client.GetStream())
+                    {
+                        new StreamReader(stream).ReadLine();
+                        var answer = Encoding.ASCII.GetBytes(string.Format(
+                            "HTTP/1.1 200 OK\r\nContent-Length: {0}\r\nConnection: close\r\n\r\n{1}", page.Length, page));
+                        stream.Write(answer, 0, answer.Length);
+                    }
+                }
+                listener.Stop();
+            }).Start();
+            return ((IPEndPoint) listener.LocalEndpoint).Port;
         }
 
         private static int FreePort()

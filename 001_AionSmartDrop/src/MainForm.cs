@@ -270,8 +270,9 @@ namespace AionSmartDrop {
     }
 
     public void ReloadDropGroupItemsList() {
-      // If this changes the combo selection, its SelectedIndexChanged handler runs, writes the
-      // name back into the group and sets FileModified.
+      // If this changes the combo selection, its SelectedIndexChanged handler runs and writes the
+      // name back into the group; the guard keeps it from setting FileModified.
+      DontReactOnChanges = true;
       uiCBoxDropGroup.SelectedItem = CurrentDropGroup.GroupName;
       uiListItems.Items.Clear();
       foreach (var drop in CurrentDropGroup.Items) {
@@ -292,8 +293,8 @@ namespace AionSmartDrop {
         uiRBAnyRace.Checked = true;
       }
 
-      // This handler has no DontReactOnChanges guard. A change of Checked here sets FileModified.
       uiFlagDGUseCategory.Checked = CurrentDropGroup.UseCategory;
+      DontReactOnChanges = false;
     }
 
     private void uiListItems_SelectedIndexChanged(object sender, EventArgs e) {
@@ -484,7 +485,9 @@ namespace AionSmartDrop {
       CurrentDropGroup.EditorNameID = uiCBoxDropGroup.SelectedIndex;
       CurrentDropGroup.GroupName = (string)uiCBoxDropGroup.SelectedItem;
       ReloadCurrentDropGroup();
-      MainForm.FileModified = true;
+      if (!DontReactOnChanges) {
+        MainForm.FileModified = true;
+      }
     }
 
     private void uiNumItemMinDrop_ValueChanged(object sender, EventArgs e) {
@@ -531,6 +534,9 @@ namespace AionSmartDrop {
     }
 
     private void uiFlagDGUseCategory_CheckedChanged(object sender, EventArgs e) {
+      if (DontReactOnChanges) {
+        return;
+      }
       CurrentDropGroup.UseCategory = uiFlagDGUseCategory.Checked;
       MainForm.FileModified = true;
     }
@@ -601,7 +607,7 @@ namespace AionSmartDrop {
 
     private void contextMenuStrip1_Opening(object sender, CancelEventArgs e) {
       if (uiListNPCs.SelectedIndex < 0) {
-        uiCM_npcs.Close();
+        e.Cancel = true;
         return;
       }
 
@@ -754,15 +760,15 @@ namespace AionSmartDrop {
     }
 
     private void uiCM_dropGroups_Opening(object sender, CancelEventArgs e) {
-      if (uiListNPCs.SelectedIndex < 0) {
-        uiCM_npcs.Close();
+      if (uiListNPCsDropGroups.SelectedIndex < 0) {
+        e.Cancel = true;
         return;
       }
     }
 
     private void contextMenuStrip1_Opening_1(object sender, CancelEventArgs e) {
-      if (uiListNPCs.SelectedIndex < 0) {
-        uiCM_npcs.Close();
+      if (uiListItems.SelectedIndex < 0) {
+        e.Cancel = true;
       }
     }
 
@@ -909,11 +915,11 @@ namespace AionSmartDrop {
         return;
       }
 
-      // The name is taken from the fourth line of the page. Fewer than four lines yields "<error>
-      // 0".
+      // The name is taken from the fourth line of the page. Fewer than four lines, or a fourth line
+      // without the title and " - Aion", yields "<error> 0".
       var source = e.Result.Split('\n');
       var res = "<error> 0";
-      if (source.Length < 4) {
+      if (source.Length < 4 || source[3].IndexOf(" - Aion", StringComparison.Ordinal) < titlelen) {
         uiResult_Items.Text = (res);
         loadingItems = false;
         return;
@@ -949,7 +955,7 @@ namespace AionSmartDrop {
 
       var source = e.Result.Split('\n');
       var res = "<error> 0";
-      if (source.Length < 4) {
+      if (source.Length < 4 || source[3].IndexOf(" - Aion", StringComparison.Ordinal) < titlelen) {
         uiResult_npcs.Text = (res);
         loadingNpcs = false;
         return;
@@ -1061,18 +1067,23 @@ namespace AionSmartDrop {
     }
 
     /// <summary>
-    /// The neighbouring row is selected before the old row is removed, so the edit fields always
-    /// show a valid entry.
+    /// The neighbouring row is selected before the old row is removed, so the edit fields show a
+    /// valid entry, or none once the last row is gone. Without a selected row nothing is removed.
     /// </summary>
     private void removeToolStripMenuItem_Click(object sender, EventArgs e) {
       var index = uiListItemNames.SelectedIndex;
+      if (index < 0) {
+        return;
+      }
       var itemId = (int)uiNumSelectedID.Value;
-      ItemNames.Names.Remove(itemId);
       if (uiListItemNames.SelectedIndex == 0) {
-        uiListItemNames.SelectedIndex = uiListItemNames.SelectedIndex + 1;
+        uiListItemNames.SelectedIndex = uiListItemNames.Items.Count > 1 ? 1 : -1;
       } else {
         uiListItemNames.SelectedIndex = uiListItemNames.SelectedIndex - 1;
       }
+      ItemNames.Names.Remove(itemId);
+      // A copy has no free slot, so a name added later is enumerated last, like its list row.
+      ItemNames.Names = new Dictionary<int, string>(ItemNames.Names);
       uiListItemNames.Items.RemoveAt(index);
     }
 
