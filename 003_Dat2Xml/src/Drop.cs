@@ -62,21 +62,36 @@ namespace Dat2Xml
         }
 
         /// <summary>
-        /// Combines the fields in 31-multiplied steps into a 64-bit key that WriteRaw uses to store
-        /// identical entries once; arithmetic wraps on overflow.
+        /// Drops are equal when all six fields are; WriteRaw keys its tables by Drop, so equal
+        /// entries are stored once.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as Drop;
+            return other != null && itemid == other.itemid && chance.Equals(other.chance) && min == other.min &&
+                   max == other.max && noreduce == other.noreduce && eachmember == other.eachmember;
+        }
+
+        public override int GetHashCode()
+        {
+            return GetHashCode2().GetHashCode();
+        }
+
+        /// <summary>
+        /// Combines the fields in 31-multiplied steps into a 64-bit hash; arithmetic wraps on
+        /// overflow, and different drops can share a hash.
         /// </summary>
         public ulong GetHashCode2()
         {
             ulong num1 = 1;
             // The float chance is widened to double before taking its bits.
             var num2 = (ulong) BitConverter.DoubleToInt64Bits(chance);
-            // A true flag contributes 0 and false contributes false.GetHashCode(), so the key
-            // still differs between the two values.
-            var num3 = (ulong) (eachmember ? 0 : eachmember.GetHashCode());
+            // A true flag contributes 1 and a false one 0.
+            var num3 = (ulong) eachmember.GetHashCode();
             var num4 = (ulong) itemid;
             var num5 = (ulong) min;
             var num6 = (ulong) max;
-            var num7 = (ulong) (noreduce ? 0 : noreduce.GetHashCode());
+            var num7 = (ulong) noreduce.GetHashCode();
             var num8 = num1*31 + num2;
             var num9 = num8*31 + num3;
             var num10 = num9*31 + num4;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -43,6 +42,7 @@ namespace Dat2Xml
             {
                 Console.WriteLine("Loading {0}", Path.GetFileName(args[0]));
                 LoadXml(args[0]);
+                if (_dropses.List == null) return;
                 Console.WriteLine("Write npc_drop_new.dat");
                 WriteRaw(_dropses.List);
             }
@@ -62,7 +62,7 @@ namespace Dat2Xml
         /// </summary>
         private static void WriteRaw(List<NpcDrop> iEnumerable)
         {
-            var dictionary1 = new Dictionary<ulong, Drop>();
+            var dictionary1 = new Dictionary<Drop, Drop>();
             var list = new List<string>();
             foreach (var npcDrop in iEnumerable)
             {
@@ -82,18 +82,17 @@ namespace Dat2Xml
                     }
                     foreach (var drop in @group.GetDrop())
                     {
-                        var hashCode2 = drop.GetHashCode2();
-                        // Drops with equal keys collapse to the first one seen; later ones are
-                        // referenced through its index.
-                        if (!dictionary1.ContainsKey(hashCode2))
+                        // Equal drops collapse to the first one seen; later ones are referenced
+                        // through its index.
+                        if (!dictionary1.ContainsKey(drop))
                         {
-                            dictionary1.Add(hashCode2, drop);
+                            dictionary1.Add(drop, drop);
                         }
                     }
                 }
             }
             var num1 = 0;
-            var dictionary2 = new Dictionary<ulong, int>();
+            var dictionary2 = new Dictionary<Drop, int>();
             // Buffer capacity is fixed at 0x3200000 bytes (50 MiB).
             var buffer = new ByteBuffer(0x3200000);
             buffer.WriteInt32(dictionary1.Count);
@@ -101,7 +100,7 @@ namespace Dat2Xml
             {
                 // Indices follow dictionary enumeration order, which is also the order the records
                 // are written, so index and file position agree.
-                dictionary2.Add(drop.GetHashCode2(), num1++);
+                dictionary2.Add(drop, num1++);
                 buffer.WriteInt32(drop.itemid);
                 buffer.WriteFloat(drop.chance);
                 buffer.WriteInt32(drop.min);
@@ -143,7 +142,7 @@ namespace Dat2Xml
                         buffer.WriteInt32(npcDrop2.GetDrop().Count);
                         foreach (var drop in npcDrop2.GetDrop())
                         {
-                            buffer.WriteInt32(dictionary2[drop.GetHashCode2()]);
+                            buffer.WriteInt32(dictionary2[drop]);
                         }
                     }
                 }
@@ -151,12 +150,15 @@ namespace Dat2Xml
             buffer.Flip();
             // CreateNew fails if npc_drop_new.dat already exists, so an earlier output is not
             // overwritten.
-            var fileStream = new FileStream("npc_drop_new.dat", FileMode.CreateNew);
-            fileStream.Write(buffer.ToByteArray(), 0, buffer.Lenght);
+            using (var fileStream = new FileStream("npc_drop_new.dat", FileMode.CreateNew))
+            {
+                fileStream.Write(buffer.ToByteArray(), 0, buffer.Lenght);
+            }
         }
 
         /// <summary>
-        /// On any failure the exception goes only to the debug output and _dropses stays as it was.
+        /// On any failure the exception is printed to the console, the exit code is set to 1 and
+        /// _dropses stays as it was.
         /// </summary>
         private static void LoadXml(string s)
         {
@@ -173,7 +175,8 @@ namespace Dat2Xml
             }
             catch (Exception ex)
             {
-                Debug.Print(ex.ToString());
+                Console.WriteLine(ex.ToString());
+                Environment.ExitCode = 1;
             }
         }
 
@@ -206,8 +209,9 @@ namespace Dat2Xml
         /// </summary>
         private static void ParseDatFile(string fileName)
         {
-            var fileStream = new FileStream(fileName, FileMode.Open);
+            var fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             var buffer = new ByteBuffer(fileStream);
+            fileStream.Close();
             var lengthDrops = buffer.ReadInt32();
             for (var index = 0; index < lengthDrops; ++index)
             {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using System.Diagnostics;
 
 namespace XmlToDat
 {
@@ -34,9 +33,8 @@ namespace XmlToDat
             }
             catch (Exception err)
             {
-                // Errors go only to debug output, so a bad file is silently left out of the
-                // result.
-                Debug.Print(err.ToString());
+                // The error is printed, and the file is left out of the result.
+                Console.WriteLine(err.ToString());
             }
         }
 

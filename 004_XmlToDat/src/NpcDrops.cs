@@ -60,13 +60,21 @@ namespace XmlToDat
         public bool eachmember;
         /// <summary>
         /// The key joins the text of all six fields. For example, item 100, chance 5, amounts 1 and
-        /// 2, and both flags false give "10051 2FalseFalse" without the space. Entries that agree
-        /// in every field share one key, which Main uses to merge duplicates.
+        /// 2, and both flags false give "10051 2FalseFalse" without the space. Different entries
+        /// can share a key; Equals compares the fields, so Main merges only entries that agree in
+        /// every field.
         /// </summary>
         public override int GetHashCode()
         {
             return (item_id.ToString() + chance.ToString() + min_amount.ToString() + max_amount.ToString()
             + no_reduce.ToString() + eachmember.ToString()).GetHashCode();
+        }
+
+        public override bool Equals(object obj)
+        {
+            DropItem other = obj as DropItem;
+            return other != null && item_id == other.item_id && chance.Equals(other.chance) && min_amount == other.min_amount
+                && max_amount == other.max_amount && no_reduce == other.no_reduce && eachmember == other.eachmember;
         }
 
     }

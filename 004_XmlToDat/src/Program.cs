@@ -13,7 +13,7 @@ namespace XmlToDat
         static string root = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
 
         private static NpcDrops npcdrops = null;
-        private static Dictionary<int, int> drops = new Dictionary<int, int>();
+        private static Dictionary<DropItem, int> drops = new Dictionary<DropItem, int>();
         private static Dictionary<string, int> oldnames = new Dictionary<string, int>();
         private static SortedList<int, DropItem> olditems = new SortedList<int, DropItem>();//按原序存储
         private static SortedList<int, string> names = new SortedList<int, string>();
@@ -41,6 +41,9 @@ namespace XmlToDat
                 }
             }
 
+            // Nothing is written when no file was read.
+            if (npcdrops == null)
+                return;
             Console.WriteLine("npc count: {0} Loaded!", npcdrops.npcdrops.Count);
 
             // _idx numbers group names in first-seen order across all creatures.
@@ -143,7 +146,7 @@ namespace XmlToDat
 
                         bw.Write(dropGroup.dropitems.Count);
                         foreach (DropItem item in dropGroup.dropitems)
-                            bw.Write(drops[item.GetHashCode()]);
+                            bw.Write(drops[item]);
                     }
 
                     counter++;
@@ -158,22 +161,21 @@ namespace XmlToDat
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
+                Environment.ExitCode = 1;
             }
         }
 
         /// <summary>
-        /// Gives consecutive indexes to entries whose key has not been seen yet. The first
-        /// occurrence keeps its index.
+        /// Gives consecutive indexes to entries that have not been seen yet. The first occurrence
+        /// keeps its index.
         /// </summary>
         public static void Remove(List<DropItem> list)
         {
-            int _hash;
             foreach (var dropItem in list)
             {
-                _hash = dropItem.GetHashCode();
-                if (!drops.ContainsKey(_hash))
+                if (!drops.ContainsKey(dropItem))
                 {
-                    drops.Add(_hash, itemIndex);
+                    drops.Add(dropItem, itemIndex);
                     olditems.Add(itemIndex, dropItem);
                     itemIndex++;
                 }
