@@ -68,7 +68,8 @@ namespace Tests
             table.Execute("DELETE FROM t_attack_pet");
             table.Execute("INSERT INTO t_attack_pet (a_index, a_attack) VALUES (@p0, NULL)", 1);
 
-            Assert.Throws<Exception>(() => new DAOtBigPet().loadBigPet());
+            var error = Assert.Throws<Exception>(() => new DAOtBigPet().loadBigPet());
+            Assert.IsType<FormatException>(error.InnerException);
         }
 
         [Fact]

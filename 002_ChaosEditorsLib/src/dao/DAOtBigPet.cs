@@ -103,11 +103,10 @@ namespace ChaosEditorsLib.dao
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // The new exception carries no message or inner exception, so callers cannot see
-                // which column or row failed.
-                throw new Exception();
+                // The new exception carries the cause's message and the cause as inner exception.
+                throw new Exception(ex.Message, ex);
             }
             finally
             {
